@@ -1,0 +1,11 @@
+using PSMHelper;
+using Xunit;
+
+public class PSMShaderTests
+{
+	[Fact]
+	public void GetSpriteEffectReadsEmbeddedShader()
+	{
+		Assert.NotNull(PSMShader.GetSpriteEffect());
+	}
+}
