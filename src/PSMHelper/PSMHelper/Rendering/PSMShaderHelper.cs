@@ -27,9 +27,9 @@ namespace PSMHelper
 			}
 			
 			Stream stream = assem.GetManifestResourceStream(effectPath);
-			byte[] Data = new byte[stream.Length];
-			stream.Read(Data, 0, Data.Length);
-			ShaderProgram effect = new ShaderProgram(Data);
+			byte[] data = new byte[stream.Length];
+			stream.Read(data, 0, data.Length);
+			ShaderProgram effect = new ShaderProgram(data);
 			
 			effect.SetAttributeBinding(0, "a_Position");
 			effect.SetAttributeBinding(1, "a_Color0");
